@@ -1,0 +1,1520 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Security.Permissions;
+namespace TelreTra
+{
+	/// <summary>
+	/// Provides add/remove accessors for the grid's events by subscribing one sink object per
+	/// handler to the component's connection point. Nothing is connected in the constructor. The
+	/// first add opens the connection, and removing the last sink releases it. All adds and removes
+	/// on one instance are serialized by locking on the instance itself.
+	/// </summary>
+	internal sealed class __TELTANORDataGrid_EventProvider : __TELTANORDataGrid_Event, System.IDisposable
+	{
+		/// <summary>
+		/// Set once by the constructor and kept for the instance's lifetime, so the connection
+		/// point can be looked up again after it has been released.
+		/// </summary>
+		private IConnectionPointContainer m_ConnectionPointContainer;
+		/// <summary>
+		/// Holds one sink per subscribed handler, in the order they were added. It is null before
+		/// the first add and again after the last sink is removed, and it is always created
+		/// together with m_ConnectionPoint.
+		/// </summary>
+		private ArrayList m_aEventSinkHelpers;
+		/// <summary>
+		/// A non-null value means the connection is open. Every add uses it to decide whether Init
+		/// must run first.
+		/// </summary>
+		private IConnectionPoint m_ConnectionPoint;
+		/// <summary>
+		/// Looks up the component's event connection point by interface id and starts an empty sink
+		/// list. It runs only from an add accessor, under the lock, when m_ConnectionPoint is null.
+		/// Because it replaces the list, any earlier list would be discarded.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint result = null;
+			// Interface id of the event interface, passed by reference to FindConnectionPoint.
+			// Both the container and the sink helper must agree on this interface.
+			Guid riid = new Guid(new byte[16]
+			{
+				162,
+				119,
+				162,
+				208,
+				23,
+				251,
+				232,
+				67,
+				171,
+				206,
+				233,
+				99,
+				237,
+				147,
+				79,
+				27
+			});
+			// The result is used as is. Later Advise calls rely on the container having returned a
+			// connection point for this id.
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out result);
+			m_ConnectionPoint = (IConnectionPoint)result;
+			// Created only here, so m_aEventSinkHelpers is non-null exactly while a connection is
+			// open.
+			m_aEventSinkHelpers = new ArrayList();
+		}
+		/// <summary>
+		/// Subscribes a handler for DblClickDataRow. Each call advises a new sink, even for a
+		/// handler that is already subscribed. Adding the same delegate twice therefore gives two
+		/// sinks and two cookies, and each needs its own remove.
+		/// </summary>
+		public void add_DblClickDataRow(__TELTANORDataGrid_DblClickDataRowEventHandler handler)
+		{
+			// The lock makes the null check, Init and the list update one step, so two first adds
+			// cannot both run Init.
+			lock (this)
+			{
+				// Opens the connection on first use, or again after the last handler was removed.
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				// Advise registers the sink with the component and returns the cookie that
+				// Unadvise needs. If Advise throws, the handler is not stored, and the list and
+				// connection stay as they were.
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				// The cookie is kept on the sink itself, because the remove accessor finds it
+				// through the matched sink.
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				// Only this one delegate field is set on the sink. The remove accessors identify a
+				// sink by checking which field is non-null.
+				_TELTANORDataGrid_SinkHelper.m_DblClickDataRowDelegate = handler;
+				// Added after Advise succeeds, so the list holds only sinks that are actually
+				// advised.
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Unsubscribes one DblClickDataRow handler. If nothing was ever added, or the handler is
+		/// not found, the call does nothing. Only the first matching sink is removed, so a handler
+		/// added twice needs two removes.
+		/// </summary>
+		public void remove_DblClickDataRow(__TELTANORDataGrid_DblClickDataRowEventHandler handler)
+		{
+			lock (this)
+			{
+				// Null means no connection is open, so there is nothing to remove.
+				if (m_aEventSinkHelpers != null)
+				{
+					// Taken before removal. It is the size of the list including the sink about to
+					// be removed.
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						// Delegate equality matches the same method on the same target, so a newly
+						// created delegate for the same method still finds its sink. Sinks for
+						// other events have this field null and are skipped.
+						if (_TELTANORDataGrid_SinkHelper.m_DblClickDataRowDelegate != null && _TELTANORDataGrid_SinkHelper.m_DblClickDataRowDelegate.Equals(handler))
+						{
+							// The sink is taken out of the list before Unadvise. If Unadvise
+							// throws, the sink is already gone from the list.
+							m_aEventSinkHelpers.RemoveAt(i);
+							// After this the component no longer calls the sink for this cookie.
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							// count is the size before RemoveAt, so a value of 1 means the list is
+							// now empty. Example: with three sinks, count is 3 and the connection
+							// stays open; with one sink, count is 1 and it is released.
+							if (count <= 1)
+							{
+								// Drops the runtime wrapper's reference to the connection point
+								// once no sinks remain.
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								// Both fields are cleared together so the next add sees null and
+								// runs Init to build a fresh connection and list.
+								m_aEventSinkHelpers = null;
+							}
+							// Stops after the first match. This also keeps the loop from reading
+							// past the list, which is now one shorter than count.
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a NewRowAdded handler with its own sink and cookie. It follows the same
+		/// lazy-open rule as the other add accessors.
+		/// </summary>
+		public void add_NewRowAdded(__TELTANORDataGrid_NewRowAddedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_NewRowAddedDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first sink whose NewRowAdded delegate equals the handler. The connection is
+		/// released if that sink was the last one of any event type.
+		/// </summary>
+		public void remove_NewRowAdded(__TELTANORDataGrid_NewRowAddedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_NewRowAddedDelegate != null && _TELTANORDataGrid_SinkHelper.m_NewRowAddedDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							// count is the size before removal, so this is true only when the
+							// removed sink was the only one left.
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a FetchColumnSetup handler. A new sink is advised on every call, so
+		/// duplicates are kept.
+		/// </summary>
+		public void add_FetchColumnSetup(__TELTANORDataGrid_FetchColumnSetupEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_FetchColumnSetupDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one FetchColumnSetup subscription. Nothing happens when no connection is open or
+		/// the handler was not found.
+		/// </summary>
+		public void remove_FetchColumnSetup(__TELTANORDataGrid_FetchColumnSetupEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_FetchColumnSetupDelegate != null && _TELTANORDataGrid_SinkHelper.m_FetchColumnSetupDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a FetchCellValue handler through a newly advised sink.
+		/// </summary>
+		public void add_FetchCellValue(__TELTANORDataGrid_FetchCellValueEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_FetchCellValueDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching FetchCellValue sink. Sinks for other events keep the
+		/// connection open.
+		/// </summary>
+		public void remove_FetchCellValue(__TELTANORDataGrid_FetchCellValueEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_FetchCellValueDelegate != null && _TELTANORDataGrid_SinkHelper.m_FetchCellValueDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a Dirty handler. The connection is opened here if no handler of any event is
+		/// currently registered.
+		/// </summary>
+		public void add_Dirty(__TELTANORDataGrid_DirtyEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_DirtyDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching Dirty sink and releases the connection if it was the last
+		/// sink.
+		/// </summary>
+		public void remove_Dirty(__TELTANORDataGrid_DirtyEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_DirtyDelegate != null && _TELTANORDataGrid_SinkHelper.m_DirtyDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a DisplayOnlyCellClicked handler with a separate sink and cookie.
+		/// </summary>
+		public void add_DisplayOnlyCellClicked(__TELTANORDataGrid_DisplayOnlyCellClickedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_DisplayOnlyCellClickedDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one DisplayOnlyCellClicked subscription. An unknown handler or an empty state is
+		/// ignored.
+		/// </summary>
+		public void remove_DisplayOnlyCellClicked(__TELTANORDataGrid_DisplayOnlyCellClickedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_DisplayOnlyCellClickedDelegate != null && _TELTANORDataGrid_SinkHelper.m_DisplayOnlyCellClickedDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a DisplayOnlyRowClicked handler.
+		/// </summary>
+		public void add_DisplayOnlyRowClicked(__TELTANORDataGrid_DisplayOnlyRowClickedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_DisplayOnlyRowClickedDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching DisplayOnlyRowClicked sink.
+		/// </summary>
+		public void remove_DisplayOnlyRowClicked(__TELTANORDataGrid_DisplayOnlyRowClickedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_DisplayOnlyRowClickedDelegate != null && _TELTANORDataGrid_SinkHelper.m_DisplayOnlyRowClickedDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a ColumnOrRowChange handler. Adding it twice creates two sinks.
+		/// </summary>
+		public void add_ColumnOrRowChange(__TELTANORDataGrid_ColumnOrRowChangeEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_ColumnOrRowChangeDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one ColumnOrRowChange subscription. The connection closes only when the list
+		/// held just this sink.
+		/// </summary>
+		public void remove_ColumnOrRowChange(__TELTANORDataGrid_ColumnOrRowChangeEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_ColumnOrRowChangeDelegate != null && _TELTANORDataGrid_SinkHelper.m_ColumnOrRowChangeDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a MouseUp handler.
+		/// </summary>
+		public void add_MouseUp(__TELTANORDataGrid_MouseUpEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_MouseUpDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching MouseUp sink.
+		/// </summary>
+		public void remove_MouseUp(__TELTANORDataGrid_MouseUpEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_MouseUpDelegate != null && _TELTANORDataGrid_SinkHelper.m_MouseUpDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a RightMouseUp handler with its own sink.
+		/// </summary>
+		public void add_RightMouseUp(__TELTANORDataGrid_RightMouseUpEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_RightMouseUpDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one RightMouseUp subscription. A missing handler leaves everything unchanged.
+		/// </summary>
+		public void remove_RightMouseUp(__TELTANORDataGrid_RightMouseUpEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_RightMouseUpDelegate != null && _TELTANORDataGrid_SinkHelper.m_RightMouseUpDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a MouseDown handler.
+		/// </summary>
+		public void add_MouseDown(__TELTANORDataGrid_MouseDownEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_MouseDownDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching MouseDown sink.
+		/// </summary>
+		public void remove_MouseDown(__TELTANORDataGrid_MouseDownEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_MouseDownDelegate != null && _TELTANORDataGrid_SinkHelper.m_MouseDownDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a KeyDown handler.
+		/// </summary>
+		public void add_KeyDown(__TELTANORDataGrid_KeyDownEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_KeyDownDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one KeyDown subscription. Only the first match is removed.
+		/// </summary>
+		public void remove_KeyDown(__TELTANORDataGrid_KeyDownEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_KeyDownDelegate != null && _TELTANORDataGrid_SinkHelper.m_KeyDownDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a KeyUp handler.
+		/// </summary>
+		public void add_KeyUp(__TELTANORDataGrid_KeyUpEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_KeyUpDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching KeyUp sink, and releases the connection when no sinks remain.
+		/// </summary>
+		public void remove_KeyUp(__TELTANORDataGrid_KeyUpEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_KeyUpDelegate != null && _TELTANORDataGrid_SinkHelper.m_KeyUpDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a GridGotFocus handler.
+		/// </summary>
+		public void add_GridGotFocus(__TELTANORDataGrid_GridGotFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_GridGotFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one GridGotFocus subscription.
+		/// </summary>
+		public void remove_GridGotFocus(__TELTANORDataGrid_GridGotFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_GridGotFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_GridGotFocusDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a GridLostFocus handler.
+		/// </summary>
+		public void add_GridLostFocus(__TELTANORDataGrid_GridLostFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_GridLostFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching GridLostFocus sink.
+		/// </summary>
+		public void remove_GridLostFocus(__TELTANORDataGrid_GridLostFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_GridLostFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_GridLostFocusDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a ControlLostFocus handler.
+		/// </summary>
+		public void add_ControlLostFocus(__TELTANORDataGrid_ControlLostFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_ControlLostFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one ControlLostFocus subscription.
+		/// </summary>
+		public void remove_ControlLostFocus(__TELTANORDataGrid_ControlLostFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_ControlLostFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_ControlLostFocusDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a ControlGotFocus handler.
+		/// </summary>
+		public void add_ControlGotFocus(__TELTANORDataGrid_ControlGotFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_ControlGotFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching ControlGotFocus sink.
+		/// </summary>
+		public void remove_ControlGotFocus(__TELTANORDataGrid_ControlGotFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_ControlGotFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_ControlGotFocusDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a BeforeColumnSort handler.
+		/// </summary>
+		public void add_BeforeColumnSort(__TELTANORDataGrid_BeforeColumnSortEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_BeforeColumnSortDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one BeforeColumnSort subscription.
+		/// </summary>
+		public void remove_BeforeColumnSort(__TELTANORDataGrid_BeforeColumnSortEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_BeforeColumnSortDelegate != null && _TELTANORDataGrid_SinkHelper.m_BeforeColumnSortDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes an AfterColumnSort handler.
+		/// </summary>
+		public void add_AfterColumnSort(__TELTANORDataGrid_AfterColumnSortEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_AfterColumnSortDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching AfterColumnSort sink.
+		/// </summary>
+		public void remove_AfterColumnSort(__TELTANORDataGrid_AfterColumnSortEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_AfterColumnSortDelegate != null && _TELTANORDataGrid_SinkHelper.m_AfterColumnSortDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a BeforeClear handler.
+		/// </summary>
+		public void add_BeforeClear(__TELTANORDataGrid_BeforeClearEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_BeforeClearDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one BeforeClear subscription.
+		/// </summary>
+		public void remove_BeforeClear(__TELTANORDataGrid_BeforeClearEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_BeforeClearDelegate != null && _TELTANORDataGrid_SinkHelper.m_BeforeClearDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a TELTANORComboBoxClicked handler.
+		/// </summary>
+		public void add_TELTANORComboBoxClicked(__TELTANORDataGrid_TELTANORComboBoxClickedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_TELTANORComboBoxClickedDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching TELTANORComboBoxClicked sink.
+		/// </summary>
+		public void remove_TELTANORComboBoxClicked(__TELTANORDataGrid_TELTANORComboBoxClickedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_TELTANORComboBoxClickedDelegate != null && _TELTANORDataGrid_SinkHelper.m_TELTANORComboBoxClickedDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a ValidateCell handler.
+		/// </summary>
+		public void add_ValidateCell(__TELTANORDataGrid_ValidateCellEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_ValidateCellDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one ValidateCell subscription.
+		/// </summary>
+		public void remove_ValidateCell(__TELTANORDataGrid_ValidateCellEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_ValidateCellDelegate != null && _TELTANORDataGrid_SinkHelper.m_ValidateCellDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a ValidateRow handler.
+		/// </summary>
+		public void add_ValidateRow(__TELTANORDataGrid_ValidateRowEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_ValidateRowDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching ValidateRow sink.
+		/// </summary>
+		public void remove_ValidateRow(__TELTANORDataGrid_ValidateRowEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_ValidateRowDelegate != null && _TELTANORDataGrid_SinkHelper.m_ValidateRowDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a ColumnWidthChanged handler.
+		/// </summary>
+		public void add_ColumnWidthChanged(__TELTANORDataGrid_ColumnWidthChangedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_ColumnWidthChangedDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one ColumnWidthChanged subscription.
+		/// </summary>
+		public void remove_ColumnWidthChanged(__TELTANORDataGrid_ColumnWidthChangedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_ColumnWidthChangedDelegate != null && _TELTANORDataGrid_SinkHelper.m_ColumnWidthChangedDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes an EnterKeyPressed handler.
+		/// </summary>
+		public void add_EnterKeyPressed(__TELTANORDataGrid_EnterKeyPressedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_EnterKeyPressedDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching EnterKeyPressed sink.
+		/// </summary>
+		public void remove_EnterKeyPressed(__TELTANORDataGrid_EnterKeyPressedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_EnterKeyPressedDelegate != null && _TELTANORDataGrid_SinkHelper.m_EnterKeyPressedDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes an AcctGotFocus handler.
+		/// </summary>
+		public void add_AcctGotFocus(__TELTANORDataGrid_AcctGotFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_AcctGotFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one AcctGotFocus subscription.
+		/// </summary>
+		public void remove_AcctGotFocus(__TELTANORDataGrid_AcctGotFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_AcctGotFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_AcctGotFocusDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes an AcctClassRequestLookUp handler.
+		/// </summary>
+		public void add_AcctClassRequestLookUp(__TELTANORDataGrid_AcctClassRequestLookUpEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_AcctClassRequestLookUpDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching AcctClassRequestLookUp sink.
+		/// </summary>
+		public void remove_AcctClassRequestLookUp(__TELTANORDataGrid_AcctClassRequestLookUpEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_AcctClassRequestLookUpDelegate != null && _TELTANORDataGrid_SinkHelper.m_AcctClassRequestLookUpDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a UserEntryControlGotFocus handler.
+		/// </summary>
+		public void add_UserEntryControlGotFocus(__TELTANORDataGrid_UserEntryControlGotFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_UserEntryControlGotFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes one UserEntryControlGotFocus subscription.
+		/// </summary>
+		public void remove_UserEntryControlGotFocus(__TELTANORDataGrid_UserEntryControlGotFocusEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_UserEntryControlGotFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_UserEntryControlGotFocusDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Subscribes a CommandButtonPressed handler.
+		/// </summary>
+		public void add_CommandButtonPressed(__TELTANORDataGrid_CommandButtonPressedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				int pdwCookie = 0;
+				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				_TELTANORDataGrid_SinkHelper.m_CommandButtonPressedDelegate = handler;
+				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+			}
+		}
+		/// <summary>
+		/// Removes the first matching CommandButtonPressed sink. Like every remove accessor, it
+		/// releases the shared connection only when this was the last sink of any event.
+		/// </summary>
+		public void remove_CommandButtonPressed(__TELTANORDataGrid_CommandButtonPressedEventHandler handler)
+		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < count; i++)
+					{
+						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (_TELTANORDataGrid_SinkHelper.m_CommandButtonPressedDelegate != null && _TELTANORDataGrid_SinkHelper.m_CommandButtonPressedDelegate.Equals(handler))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							if (count <= 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+		/// <summary>
+		/// Only stores the container. The cast throws InvalidCastException if the object does not
+		/// implement IConnectionPointContainer, and no connection is looked up until the first
+		/// handler is added.
+		/// </summary>
+		public __TELTANORDataGrid_EventProvider(object container)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+		public void Dispose()
+		{
+		}
+	}
+}
