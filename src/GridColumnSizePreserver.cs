@@ -11,6 +11,12 @@ namespace TelreTra
     //     _GridColumnSizePreserver
     //  into a primary object interface GridColumnSizePreserver
 
+    [ComImport, Guid("05DC8C53-784E-4D36-851D-F0ADC46CF462")]
+    [CoClass(typeof(GridColumnSizePreserverClass))]
+    public interface GridColumnSizePreserver : _GridColumnSizePreserver
+    {
+    }
+
     [ComImport, Guid("46AE609E-1B61-4EA2-AD7F-11F84509F3F8")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]

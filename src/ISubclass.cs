@@ -11,6 +11,12 @@ namespace TelreTra
     //     _ISubclass
     //  into a primary object interface ISubclass
 
+    [ComImport, Guid("1F4EBD6E-B9A1-4973-BAF6-974E5A344980")]
+    [CoClass(typeof(ISubclassClass))]
+    public interface ISubclass : _ISubclass
+    {
+    }
+
     [ComImport, Guid("B64B5E00-65D7-4DFE-A6DB-909E51EEC1F5")]
     [ClassInterface(ClassInterfaceType.None)]
     public class ISubclassClass : _ISubclass, ISubclass

@@ -7,6 +7,15 @@ namespace TelreTra
     using VBRUN;
 
     /// <summary>
+    /// The grid's coclass interface: its default interface and its events. CoClass lets a caller
+    /// write new TELTANORDataGrid(), which creates a TELTANORDataGridClass.
+    /// </summary>
+    [ComImport, Guid("AD265637-EB0C-43D6-9FA8-415FF46CB491"), CoClass(typeof(TELTANORDataGridClass))]
+    public interface TELTANORDataGrid : _TELTANORDataGrid, __TELTANORDataGrid_Event
+    {
+    }
+
+    /// <summary>
     /// COM coclass for the grid control; every member is an extern call into the registered
     /// component, so behaviour lives there and this class only fixes the calling shape. The Guid
     /// must match the registered class or creation fails.
