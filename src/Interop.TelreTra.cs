@@ -165,7 +165,13 @@ namespace TelreTra
 	public delegate void __TELTANORDataGrid_NewRowAddedEventHandler([In] int ColumnNumber, [In] int RowNumber);
 
 	[ComVisible(false)]
+	public delegate void __TELTANORDataGrid_FetchColumnSetupEventHandler([In, Out] ref int ColumnNumber, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string ColName, [In, Out] ref FieldControlType ControlType, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string ComboMaskList, [In, Out] ref FieldControlAlign Alignment, [In, Out] ref bool Password, [In, Out] ref bool DisplayOnly, [In, Out] ref short AdtlColWidth, [In, Out] ref short maxlen, [In, Out] ref bool IsVisible, [In, Out] ref bool IsDate, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string TELTANORTagList, [In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORCollection ExtraParams);
+
+	[ComVisible(false)]
 	public delegate void __TELTANORDataGrid_FetchCellValueEventHandler([In, Out] ref int ColumnNumber);
+
+	[ComVisible(false)]
+	public delegate void __TELTANORDataGrid_DirtyEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Reason);
 
 	[ComVisible(false)]
 	public delegate void __TELTANORDataGrid_DisplayOnlyCellClickedEventHandler([In, Out] ref int ColumnNumber, [In, Out] ref int RowNumber);
@@ -234,6 +240,9 @@ namespace TelreTra
 	public delegate void __TELTANORDataGrid_EnterKeyPressedEventHandler([In] int RowNumber, [In] int ColumnNumber);
 
 	[ComVisible(false)]
+	public delegate void __TELTANORDataGrid_AcctGotFocusEventHandler([In, MarshalAs(UnmanagedType.BStr)] string strDataName, [In] DateTime datLastCheck);
+
+	[ComVisible(false)]
 	public delegate void __TELTANORDataGrid_AcctClassRequestLookUpEventHandler([In] int Row, [In] int Col);
 
 	[ComVisible(false)]
@@ -241,4 +250,44 @@ namespace TelreTra
 
 	[ComVisible(false)]
 	public delegate void __TELTANORDataGrid_CommandButtonPressedEventHandler([In] int column, [In] int Row);
+
+	/// <summary>
+	/// The grid's events as .NET events. Through ComEventInterface the runtime hands the grid's COM
+	/// object to __TELTANORDataGrid_EventProvider, which joins each handler to the connection point.
+	/// </summary>
+	[ComEventInterface(typeof(__TELTANORDataGrid), typeof(__TELTANORDataGrid_EventProvider))]
+	[ComVisible(false)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface __TELTANORDataGrid_Event
+	{
+		event __TELTANORDataGrid_DblClickDataRowEventHandler DblClickDataRow;
+		event __TELTANORDataGrid_NewRowAddedEventHandler NewRowAdded;
+		event __TELTANORDataGrid_FetchColumnSetupEventHandler FetchColumnSetup;
+		event __TELTANORDataGrid_FetchCellValueEventHandler FetchCellValue;
+		event __TELTANORDataGrid_DirtyEventHandler Dirty;
+		event __TELTANORDataGrid_DisplayOnlyCellClickedEventHandler DisplayOnlyCellClicked;
+		event __TELTANORDataGrid_DisplayOnlyRowClickedEventHandler DisplayOnlyRowClicked;
+		event __TELTANORDataGrid_ColumnOrRowChangeEventHandler ColumnOrRowChange;
+		event __TELTANORDataGrid_MouseUpEventHandler MouseUp;
+		event __TELTANORDataGrid_RightMouseUpEventHandler RightMouseUp;
+		event __TELTANORDataGrid_MouseDownEventHandler MouseDown;
+		event __TELTANORDataGrid_KeyDownEventHandler KeyDown;
+		event __TELTANORDataGrid_KeyUpEventHandler KeyUp;
+		event __TELTANORDataGrid_GridGotFocusEventHandler GridGotFocus;
+		event __TELTANORDataGrid_GridLostFocusEventHandler GridLostFocus;
+		event __TELTANORDataGrid_ControlLostFocusEventHandler ControlLostFocus;
+		event __TELTANORDataGrid_ControlGotFocusEventHandler ControlGotFocus;
+		event __TELTANORDataGrid_BeforeColumnSortEventHandler BeforeColumnSort;
+		event __TELTANORDataGrid_AfterColumnSortEventHandler AfterColumnSort;
+		event __TELTANORDataGrid_BeforeClearEventHandler BeforeClear;
+		event __TELTANORDataGrid_TELTANORComboBoxClickedEventHandler TELTANORComboBoxClicked;
+		event __TELTANORDataGrid_ValidateCellEventHandler ValidateCell;
+		event __TELTANORDataGrid_ValidateRowEventHandler ValidateRow;
+		event __TELTANORDataGrid_ColumnWidthChangedEventHandler ColumnWidthChanged;
+		event __TELTANORDataGrid_EnterKeyPressedEventHandler EnterKeyPressed;
+		event __TELTANORDataGrid_AcctGotFocusEventHandler AcctGotFocus;
+		event __TELTANORDataGrid_AcctClassRequestLookUpEventHandler AcctClassRequestLookUp;
+		event __TELTANORDataGrid_UserEntryControlGotFocusEventHandler UserEntryControlGotFocus;
+		event __TELTANORDataGrid_CommandButtonPressedEventHandler CommandButtonPressed;
+	}
 }

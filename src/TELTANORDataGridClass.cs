@@ -275,5 +275,63 @@ namespace TelreTra
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int WindowProc([In] int hWnd, [In] int iMsg, [In] int wParam, [In] int lParam);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_DblClickDataRowEventHandler DblClickDataRow;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_NewRowAddedEventHandler NewRowAdded;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_FetchColumnSetupEventHandler FetchColumnSetup;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_FetchCellValueEventHandler FetchCellValue;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_DirtyEventHandler Dirty;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_DisplayOnlyCellClickedEventHandler DisplayOnlyCellClicked;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_DisplayOnlyRowClickedEventHandler DisplayOnlyRowClicked;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_ColumnOrRowChangeEventHandler ColumnOrRowChange;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_MouseUpEventHandler MouseUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_RightMouseUpEventHandler RightMouseUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_MouseDownEventHandler MouseDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_KeyDownEventHandler KeyDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_KeyUpEventHandler KeyUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_GridGotFocusEventHandler GridGotFocus;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_GridLostFocusEventHandler GridLostFocus;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_ControlLostFocusEventHandler ControlLostFocus;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_ControlGotFocusEventHandler ControlGotFocus;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_BeforeColumnSortEventHandler BeforeColumnSort;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_AfterColumnSortEventHandler AfterColumnSort;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_BeforeClearEventHandler BeforeClear;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_TELTANORComboBoxClickedEventHandler TELTANORComboBoxClicked;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_ValidateCellEventHandler ValidateCell;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_ValidateRowEventHandler ValidateRow;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_ColumnWidthChangedEventHandler ColumnWidthChanged;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_EnterKeyPressedEventHandler EnterKeyPressed;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_AcctGotFocusEventHandler AcctGotFocus;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_AcctClassRequestLookUpEventHandler AcctClassRequestLookUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_UserEntryControlGotFocusEventHandler UserEntryControlGotFocus;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TELTANORDataGrid_CommandButtonPressedEventHandler CommandButtonPressed;
     }
 }

@@ -1504,6 +1504,151 @@ namespace TelreTra
 				}
 			}
 		}
+		event __TELTANORDataGrid_DblClickDataRowEventHandler __TELTANORDataGrid_Event.DblClickDataRow
+		{
+			add { add_DblClickDataRow(value); }
+			remove { remove_DblClickDataRow(value); }
+		}
+		event __TELTANORDataGrid_NewRowAddedEventHandler __TELTANORDataGrid_Event.NewRowAdded
+		{
+			add { add_NewRowAdded(value); }
+			remove { remove_NewRowAdded(value); }
+		}
+		event __TELTANORDataGrid_FetchColumnSetupEventHandler __TELTANORDataGrid_Event.FetchColumnSetup
+		{
+			add { add_FetchColumnSetup(value); }
+			remove { remove_FetchColumnSetup(value); }
+		}
+		event __TELTANORDataGrid_FetchCellValueEventHandler __TELTANORDataGrid_Event.FetchCellValue
+		{
+			add { add_FetchCellValue(value); }
+			remove { remove_FetchCellValue(value); }
+		}
+		event __TELTANORDataGrid_DirtyEventHandler __TELTANORDataGrid_Event.Dirty
+		{
+			add { add_Dirty(value); }
+			remove { remove_Dirty(value); }
+		}
+		event __TELTANORDataGrid_DisplayOnlyCellClickedEventHandler __TELTANORDataGrid_Event.DisplayOnlyCellClicked
+		{
+			add { add_DisplayOnlyCellClicked(value); }
+			remove { remove_DisplayOnlyCellClicked(value); }
+		}
+		event __TELTANORDataGrid_DisplayOnlyRowClickedEventHandler __TELTANORDataGrid_Event.DisplayOnlyRowClicked
+		{
+			add { add_DisplayOnlyRowClicked(value); }
+			remove { remove_DisplayOnlyRowClicked(value); }
+		}
+		event __TELTANORDataGrid_ColumnOrRowChangeEventHandler __TELTANORDataGrid_Event.ColumnOrRowChange
+		{
+			add { add_ColumnOrRowChange(value); }
+			remove { remove_ColumnOrRowChange(value); }
+		}
+		event __TELTANORDataGrid_MouseUpEventHandler __TELTANORDataGrid_Event.MouseUp
+		{
+			add { add_MouseUp(value); }
+			remove { remove_MouseUp(value); }
+		}
+		event __TELTANORDataGrid_RightMouseUpEventHandler __TELTANORDataGrid_Event.RightMouseUp
+		{
+			add { add_RightMouseUp(value); }
+			remove { remove_RightMouseUp(value); }
+		}
+		event __TELTANORDataGrid_MouseDownEventHandler __TELTANORDataGrid_Event.MouseDown
+		{
+			add { add_MouseDown(value); }
+			remove { remove_MouseDown(value); }
+		}
+		event __TELTANORDataGrid_KeyDownEventHandler __TELTANORDataGrid_Event.KeyDown
+		{
+			add { add_KeyDown(value); }
+			remove { remove_KeyDown(value); }
+		}
+		event __TELTANORDataGrid_KeyUpEventHandler __TELTANORDataGrid_Event.KeyUp
+		{
+			add { add_KeyUp(value); }
+			remove { remove_KeyUp(value); }
+		}
+		event __TELTANORDataGrid_GridGotFocusEventHandler __TELTANORDataGrid_Event.GridGotFocus
+		{
+			add { add_GridGotFocus(value); }
+			remove { remove_GridGotFocus(value); }
+		}
+		event __TELTANORDataGrid_GridLostFocusEventHandler __TELTANORDataGrid_Event.GridLostFocus
+		{
+			add { add_GridLostFocus(value); }
+			remove { remove_GridLostFocus(value); }
+		}
+		event __TELTANORDataGrid_ControlLostFocusEventHandler __TELTANORDataGrid_Event.ControlLostFocus
+		{
+			add { add_ControlLostFocus(value); }
+			remove { remove_ControlLostFocus(value); }
+		}
+		event __TELTANORDataGrid_ControlGotFocusEventHandler __TELTANORDataGrid_Event.ControlGotFocus
+		{
+			add { add_ControlGotFocus(value); }
+			remove { remove_ControlGotFocus(value); }
+		}
+		event __TELTANORDataGrid_BeforeColumnSortEventHandler __TELTANORDataGrid_Event.BeforeColumnSort
+		{
+			add { add_BeforeColumnSort(value); }
+			remove { remove_BeforeColumnSort(value); }
+		}
+		event __TELTANORDataGrid_AfterColumnSortEventHandler __TELTANORDataGrid_Event.AfterColumnSort
+		{
+			add { add_AfterColumnSort(value); }
+			remove { remove_AfterColumnSort(value); }
+		}
+		event __TELTANORDataGrid_BeforeClearEventHandler __TELTANORDataGrid_Event.BeforeClear
+		{
+			add { add_BeforeClear(value); }
+			remove { remove_BeforeClear(value); }
+		}
+		event __TELTANORDataGrid_TELTANORComboBoxClickedEventHandler __TELTANORDataGrid_Event.TELTANORComboBoxClicked
+		{
+			add { add_TELTANORComboBoxClicked(value); }
+			remove { remove_TELTANORComboBoxClicked(value); }
+		}
+		event __TELTANORDataGrid_ValidateCellEventHandler __TELTANORDataGrid_Event.ValidateCell
+		{
+			add { add_ValidateCell(value); }
+			remove { remove_ValidateCell(value); }
+		}
+		event __TELTANORDataGrid_ValidateRowEventHandler __TELTANORDataGrid_Event.ValidateRow
+		{
+			add { add_ValidateRow(value); }
+			remove { remove_ValidateRow(value); }
+		}
+		event __TELTANORDataGrid_ColumnWidthChangedEventHandler __TELTANORDataGrid_Event.ColumnWidthChanged
+		{
+			add { add_ColumnWidthChanged(value); }
+			remove { remove_ColumnWidthChanged(value); }
+		}
+		event __TELTANORDataGrid_EnterKeyPressedEventHandler __TELTANORDataGrid_Event.EnterKeyPressed
+		{
+			add { add_EnterKeyPressed(value); }
+			remove { remove_EnterKeyPressed(value); }
+		}
+		event __TELTANORDataGrid_AcctGotFocusEventHandler __TELTANORDataGrid_Event.AcctGotFocus
+		{
+			add { add_AcctGotFocus(value); }
+			remove { remove_AcctGotFocus(value); }
+		}
+		event __TELTANORDataGrid_AcctClassRequestLookUpEventHandler __TELTANORDataGrid_Event.AcctClassRequestLookUp
+		{
+			add { add_AcctClassRequestLookUp(value); }
+			remove { remove_AcctClassRequestLookUp(value); }
+		}
+		event __TELTANORDataGrid_UserEntryControlGotFocusEventHandler __TELTANORDataGrid_Event.UserEntryControlGotFocus
+		{
+			add { add_UserEntryControlGotFocus(value); }
+			remove { remove_UserEntryControlGotFocus(value); }
+		}
+		event __TELTANORDataGrid_CommandButtonPressedEventHandler __TELTANORDataGrid_Event.CommandButtonPressed
+		{
+			add { add_CommandButtonPressed(value); }
+			remove { remove_CommandButtonPressed(value); }
+		}
 		/// <summary>
 		/// Only stores the container. The cast throws InvalidCastException if the object does not
 		/// implement IConnectionPointContainer, and no connection is looked up until the first
