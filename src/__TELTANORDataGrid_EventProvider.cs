@@ -1658,8 +1658,25 @@ namespace TelreTra
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer)container;
 		}
+		/// <summary>
+		/// The runtime disposes the provider when the grid's COM object is released. Every sink
+		/// still advised is unadvised and the connection point released, as the last remove does.
+		/// </summary>
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (m_aEventSinkHelpers != null)
+				{
+					foreach (__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 		}
 	}
 }
