@@ -52,20 +52,20 @@ public sealed class __TELTANORDataGrid_SinkHelper : __TELTANORDataGrid
             m_DblClickDataRowDelegate();
     }
 
-    public void NewRowAdded(int RowIndex, int FirstEmptyCol)
+    public void NewRowAdded(int ColumnNumber, int RowNumber)
     {
         if (m_NewRowAddedDelegate != null)
-            m_NewRowAddedDelegate(RowIndex, FirstEmptyCol);
+            m_NewRowAddedDelegate(ColumnNumber, RowNumber);
     }
 
     /// <summary>
     /// Every parameter is passed by ref, so the handler fills in the column's setup by assigning to
     /// them. With no handler attached they go back to the control exactly as it sent them.
     /// </summary>
-    public void FetchColumnSetup(ref int ColRef, ref string ColName, ref FieldControlType ColType, ref string ColList, ref FieldControlAlign ColAlign, ref bool PassCanGrow, ref bool PassIsLocked, ref short FontSize, ref short FontStyle, ref bool IsPixel, ref bool IsInvisible, ref string ColFormat, ref TELTANORKernel.TELTANORCollection ColTag)
+    public void FetchColumnSetup(ref int ColumnNumber, ref string ColName, ref FieldControlType ControlType, ref string ComboMaskList, ref FieldControlAlign Alignment, ref bool Password, ref bool DisplayOnly, ref short AdtlColWidth, ref short maxlen, ref bool IsVisible, ref bool IsDate, ref string TELTANORTagList, ref TELTANORKernel.TELTANORCollection ExtraParams)
     {
         if (m_FetchColumnSetupDelegate != null)
-            m_FetchColumnSetupDelegate(ref ColRef, ref ColName, ref ColType, ref ColList, ref ColAlign, ref PassCanGrow, ref PassIsLocked, ref FontSize, ref FontStyle, ref IsPixel, ref IsInvisible, ref ColFormat, ref ColTag);
+            m_FetchColumnSetupDelegate(ref ColumnNumber, ref ColName, ref ControlType, ref ComboMaskList, ref Alignment, ref Password, ref DisplayOnly, ref AdtlColWidth, ref maxlen, ref IsVisible, ref IsDate, ref TELTANORTagList, ref ExtraParams);
     }
 
     /// <summary>
@@ -77,10 +77,10 @@ public sealed class __TELTANORDataGrid_SinkHelper : __TELTANORDataGrid
             m_FetchCellValueDelegate(ref Col);
     }
 
-    public void Dirty(string CaseID)
+    public void Dirty(string Reason)
     {
         if (m_DirtyDelegate != null)
-            m_DirtyDelegate(CaseID);
+            m_DirtyDelegate(Reason);
     }
 
     public void DisplayOnlyCellClicked(ref int Col, ref int Row)
@@ -98,10 +98,10 @@ public sealed class __TELTANORDataGrid_SinkHelper : __TELTANORDataGrid
     /// <summary>
     /// All four values are by ref, so whatever the handler assigns goes back to the control.
     /// </summary>
-    public void ColumnOrRowChange(ref int Col, ref int FillFromRow, ref int RowSpan, ref int State)
+    public void ColumnOrRowChange(ref int CurrentRow, ref int CurrentColumn, ref int TotalRows, ref int TotalColumns)
     {
         if (m_ColumnOrRowChangeDelegate != null)
-            m_ColumnOrRowChangeDelegate(ref Col, ref FillFromRow, ref RowSpan, ref State);
+            m_ColumnOrRowChangeDelegate(ref CurrentRow, ref CurrentColumn, ref TotalRows, ref TotalColumns);
     }
 
     /// <summary>
@@ -114,10 +114,10 @@ public sealed class __TELTANORDataGrid_SinkHelper : __TELTANORDataGrid
             m_MouseUpDelegate(ref Button, ref Shift, ref X, ref Y);
     }
 
-    public void RightMouseUp(ref short Button, ref short Shift, ref float X, ref float Y, ref int Col, ref int RowIndex)
+    public void RightMouseUp(ref short Button, ref short Shift, ref float X, ref float Y, ref int lngMouseRow, ref int lngMouseCol)
     {
         if (m_RightMouseUpDelegate != null)
-            m_RightMouseUpDelegate(ref Button, ref Shift, ref X, ref Y, ref Col, ref RowIndex);
+            m_RightMouseUpDelegate(ref Button, ref Shift, ref X, ref Y, ref lngMouseRow, ref lngMouseCol);
     }
 
     public void MouseDown(ref short Button, ref short Shift, ref float X, ref float Y)
@@ -128,18 +128,18 @@ public sealed class __TELTANORDataGrid_SinkHelper : __TELTANORDataGrid
 
     /// <summary>
     /// Key code and shift state are by ref, so a handler can change them before the control uses
-    /// them. Col and FirstEmptyRow are also by ref.
+    /// them. ColumnNumber and RowNumber are also by ref.
     /// </summary>
-    public void KeyDown(ref short KeyCode, ref short Shift, ref int Col, ref int FirstEmptyRow)
+    public void KeyDown(ref short KeyCode, ref short Shift, ref int ColumnNumber, ref int RowNumber)
     {
         if (m_KeyDownDelegate != null)
-            m_KeyDownDelegate(ref KeyCode, ref Shift, ref Col, ref FirstEmptyRow);
+            m_KeyDownDelegate(ref KeyCode, ref Shift, ref ColumnNumber, ref RowNumber);
     }
 
-    public void KeyUp(ref short KeyCode, ref short Shift, ref int Col, ref int FirstEmptyRow)
+    public void KeyUp(ref short KeyCode, ref short Shift, ref int ColumnNumber, ref int RowNumber)
     {
         if (m_KeyUpDelegate != null)
-            m_KeyUpDelegate(ref KeyCode, ref Shift, ref Col, ref FirstEmptyRow);
+            m_KeyUpDelegate(ref KeyCode, ref Shift, ref ColumnNumber, ref RowNumber);
     }
 
     public void GridGotFocus()
@@ -199,13 +199,13 @@ public sealed class __TELTANORDataGrid_SinkHelper : __TELTANORDataGrid
     }
 
     /// <summary>
-    /// The handler rejects CellValue by setting Cancel. Col, Row and the value are passed by value,
+    /// The handler rejects Value by setting eCancel. Row, column and the value are passed by value,
     /// so changing them has no effect on the control.
     /// </summary>
-    public void ValidateCell(int Col, int Row, string CellValue, ref bool Cancel)
+    public void ValidateCell(int Row, int column, string Value, ref bool eCancel)
     {
         if (m_ValidateCellDelegate != null)
-            m_ValidateCellDelegate(Col, Row, CellValue, ref Cancel);
+            m_ValidateCellDelegate(Row, column, Value, ref eCancel);
     }
 
     public void ValidateRow(int Row)
@@ -214,34 +214,34 @@ public sealed class __TELTANORDataGrid_SinkHelper : __TELTANORDataGrid
             m_ValidateRowDelegate(Row);
     }
 
-    public void ColumnWidthChanged(int Column, int OldWidth, int NewWidth)
+    public void ColumnWidthChanged(int column, int NewWidth, int OldWidth)
     {
         if (m_ColumnWidthChangedDelegate != null)
-            m_ColumnWidthChangedDelegate(Column, OldWidth, NewWidth);
+            m_ColumnWidthChangedDelegate(column, NewWidth, OldWidth);
     }
 
-    public void EnterKeyPressed(int Col, int Row)
+    public void EnterKeyPressed(int RowNumber, int ColumnNumber)
     {
         if (m_EnterKeyPressedDelegate != null)
-            m_EnterKeyPressedDelegate(Col, Row);
+            m_EnterKeyPressedDelegate(RowNumber, ColumnNumber);
     }
 
-    public void AcctGotFocus(string Acct, System.DateTime AsOfDate)
+    public void AcctGotFocus(string strDataName, System.DateTime datLastCheck)
     {
         if (m_AcctGotFocusDelegate != null)
-            m_AcctGotFocusDelegate(Acct, AsOfDate);
+            m_AcctGotFocusDelegate(strDataName, datLastCheck);
     }
 
-    public void AcctClassRequestLookUp(int InBlkCol, int InBlkRow)
+    public void AcctClassRequestLookUp(int Row, int Col)
     {
         if (m_AcctClassRequestLookUpDelegate != null)
-            m_AcctClassRequestLookUpDelegate(InBlkCol, InBlkRow);
+            m_AcctClassRequestLookUpDelegate(Row, Col);
     }
 
-    public void UserEntryControlGotFocus(ref int Col)
+    public void UserEntryControlGotFocus(ref int lngMaxLength)
     {
         if (m_UserEntryControlGotFocusDelegate != null)
-            m_UserEntryControlGotFocusDelegate(ref Col);
+            m_UserEntryControlGotFocusDelegate(ref lngMaxLength);
     }
 
     public void CommandButtonPressed(int Col, int Row)
