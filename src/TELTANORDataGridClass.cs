@@ -20,7 +20,7 @@ namespace TelreTra
     /// component, so behaviour lives there and this class only fixes the calling shape. The Guid
     /// must match the registered class or creation fails.
     /// </summary>
-    [ComImport, ComSourceInterfaces("TelreTra.__TELTANORDataGrid\0\0"), TypeLibType((short) 32), ClassInterface((short) 0), Guid("E3512F8E-17D6-436B-B2F2-9F74370F9547")]
+    [ComImport, ComSourceInterfaces("TelreTra.__TELTANORDataGrid\0\0"), TypeLibType(TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), Guid("E3512F8E-17D6-436B-B2F2-9F74370F9547")]
     public class TELTANORDataGridClass : _TELTANORDataGrid, TELTANORDataGrid, __TELTANORDataGrid_Event, _ISubclass
     {
         /// <summary>

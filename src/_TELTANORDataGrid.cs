@@ -10,7 +10,7 @@ namespace TelreTra
     /// type library, since calls are bound by vtable slot and dispatch ID, not by name.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("AD265637-EB0C-43D6-9FA8-415FF46CB491")]
     public interface _TELTANORDataGrid
     {
