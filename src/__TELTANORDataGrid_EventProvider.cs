@@ -36,32 +36,12 @@ namespace TelreTra
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint result = null;
 			// Interface id of the event interface, passed by reference to FindConnectionPoint.
 			// Both the container and the sink helper must agree on this interface.
-			Guid riid = new Guid(new byte[16]
-			{
-				162,
-				119,
-				162,
-				208,
-				23,
-				251,
-				232,
-				67,
-				171,
-				206,
-				233,
-				99,
-				237,
-				147,
-				79,
-				27
-			});
+			Guid riid = typeof(__TELTANORDataGrid).GUID;
 			// The result is used as is. Later Advise calls rely on the container having returned a
 			// connection point for this id.
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out result);
-			m_ConnectionPoint = (IConnectionPoint)result;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			// Created only here, so m_aEventSinkHelpers is non-null exactly while a connection is
 			// open.
 			m_aEventSinkHelpers = new ArrayList();
