@@ -62,21 +62,21 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
 				// Advise registers the sink with the component and returns the cookie that
 				// Unadvise needs. If Advise throws, the handler is not stored, and the list and
 				// connection stay as they were.
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				// The cookie is kept on the sink itself, because the remove accessor finds it
 				// through the matched sink.
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_dwCookie = pdwCookie;
 				// Only this one delegate field is set on the sink. The remove accessors identify a
 				// sink by checking which field is non-null.
-				_TELTANORDataGrid_SinkHelper.m_DblClickDataRowDelegate = handler;
+				sinkHelper.m_DblClickDataRowDelegate = handler;
 				// Added after Advise succeeds, so the list holds only sinks that are actually
 				// advised.
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -96,17 +96,17 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
 						// Delegate equality matches the same method on the same target, so a newly
 						// created delegate for the same method still finds its sink. Sinks for
 						// other events have this field null and are skipped.
-						if (_TELTANORDataGrid_SinkHelper.m_DblClickDataRowDelegate != null && _TELTANORDataGrid_SinkHelper.m_DblClickDataRowDelegate.Equals(handler))
+						if (sinkHelper.m_DblClickDataRowDelegate != null && sinkHelper.m_DblClickDataRowDelegate.Equals(handler))
 						{
 							// The sink is taken out of the list before Unadvise. If Unadvise
 							// throws, the sink is already gone from the list.
 							m_aEventSinkHelpers.RemoveAt(i);
 							// After this the component no longer calls the sink for this cookie.
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							// count is the size before RemoveAt, so a value of 1 means the list is
 							// now empty. Example: with three sinks, count is 3 and the connection
 							// stays open; with one sink, count is 1 and it is released.
@@ -140,12 +140,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_NewRowAddedDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_NewRowAddedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -161,11 +161,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_NewRowAddedDelegate != null && _TELTANORDataGrid_SinkHelper.m_NewRowAddedDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_NewRowAddedDelegate != null && sinkHelper.m_NewRowAddedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							// count is the size before removal, so this is true only when the
 							// removed sink was the only one left.
 							if (count <= 1)
@@ -192,12 +192,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_FetchColumnSetupDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_FetchColumnSetupDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -213,11 +213,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_FetchColumnSetupDelegate != null && _TELTANORDataGrid_SinkHelper.m_FetchColumnSetupDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_FetchColumnSetupDelegate != null && sinkHelper.m_FetchColumnSetupDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -241,12 +241,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_FetchCellValueDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_FetchCellValueDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -262,11 +262,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_FetchCellValueDelegate != null && _TELTANORDataGrid_SinkHelper.m_FetchCellValueDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_FetchCellValueDelegate != null && sinkHelper.m_FetchCellValueDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -291,12 +291,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_DirtyDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_DirtyDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -312,11 +312,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_DirtyDelegate != null && _TELTANORDataGrid_SinkHelper.m_DirtyDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_DirtyDelegate != null && sinkHelper.m_DirtyDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -340,12 +340,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_DisplayOnlyCellClickedDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_DisplayOnlyCellClickedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -361,11 +361,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_DisplayOnlyCellClickedDelegate != null && _TELTANORDataGrid_SinkHelper.m_DisplayOnlyCellClickedDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_DisplayOnlyCellClickedDelegate != null && sinkHelper.m_DisplayOnlyCellClickedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -389,12 +389,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_DisplayOnlyRowClickedDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_DisplayOnlyRowClickedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -409,11 +409,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_DisplayOnlyRowClickedDelegate != null && _TELTANORDataGrid_SinkHelper.m_DisplayOnlyRowClickedDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_DisplayOnlyRowClickedDelegate != null && sinkHelper.m_DisplayOnlyRowClickedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -437,12 +437,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_ColumnOrRowChangeDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ColumnOrRowChangeDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -458,11 +458,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_ColumnOrRowChangeDelegate != null && _TELTANORDataGrid_SinkHelper.m_ColumnOrRowChangeDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_ColumnOrRowChangeDelegate != null && sinkHelper.m_ColumnOrRowChangeDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -486,12 +486,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_MouseUpDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_MouseUpDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -506,11 +506,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_MouseUpDelegate != null && _TELTANORDataGrid_SinkHelper.m_MouseUpDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_MouseUpDelegate != null && sinkHelper.m_MouseUpDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -534,12 +534,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_RightMouseUpDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_RightMouseUpDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -554,11 +554,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_RightMouseUpDelegate != null && _TELTANORDataGrid_SinkHelper.m_RightMouseUpDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_RightMouseUpDelegate != null && sinkHelper.m_RightMouseUpDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -582,12 +582,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_MouseDownDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_MouseDownDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -602,11 +602,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_MouseDownDelegate != null && _TELTANORDataGrid_SinkHelper.m_MouseDownDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_MouseDownDelegate != null && sinkHelper.m_MouseDownDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -630,12 +630,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_KeyDownDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_KeyDownDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -650,11 +650,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_KeyDownDelegate != null && _TELTANORDataGrid_SinkHelper.m_KeyDownDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_KeyDownDelegate != null && sinkHelper.m_KeyDownDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -678,12 +678,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_KeyUpDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_KeyUpDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -698,11 +698,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_KeyUpDelegate != null && _TELTANORDataGrid_SinkHelper.m_KeyUpDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_KeyUpDelegate != null && sinkHelper.m_KeyUpDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -726,12 +726,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_GridGotFocusDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_GridGotFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -746,11 +746,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_GridGotFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_GridGotFocusDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_GridGotFocusDelegate != null && sinkHelper.m_GridGotFocusDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -774,12 +774,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_GridLostFocusDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_GridLostFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -794,11 +794,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_GridLostFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_GridLostFocusDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_GridLostFocusDelegate != null && sinkHelper.m_GridLostFocusDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -822,12 +822,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_ControlLostFocusDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ControlLostFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -842,11 +842,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_ControlLostFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_ControlLostFocusDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_ControlLostFocusDelegate != null && sinkHelper.m_ControlLostFocusDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -870,12 +870,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_ControlGotFocusDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ControlGotFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -890,11 +890,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_ControlGotFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_ControlGotFocusDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_ControlGotFocusDelegate != null && sinkHelper.m_ControlGotFocusDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -918,12 +918,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_BeforeColumnSortDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_BeforeColumnSortDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -938,11 +938,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_BeforeColumnSortDelegate != null && _TELTANORDataGrid_SinkHelper.m_BeforeColumnSortDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_BeforeColumnSortDelegate != null && sinkHelper.m_BeforeColumnSortDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -966,12 +966,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_AfterColumnSortDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AfterColumnSortDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -986,11 +986,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_AfterColumnSortDelegate != null && _TELTANORDataGrid_SinkHelper.m_AfterColumnSortDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_AfterColumnSortDelegate != null && sinkHelper.m_AfterColumnSortDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1014,12 +1014,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_BeforeClearDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_BeforeClearDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1034,11 +1034,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_BeforeClearDelegate != null && _TELTANORDataGrid_SinkHelper.m_BeforeClearDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_BeforeClearDelegate != null && sinkHelper.m_BeforeClearDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1062,12 +1062,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_TELTANORComboBoxClickedDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_TELTANORComboBoxClickedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1082,11 +1082,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_TELTANORComboBoxClickedDelegate != null && _TELTANORDataGrid_SinkHelper.m_TELTANORComboBoxClickedDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_TELTANORComboBoxClickedDelegate != null && sinkHelper.m_TELTANORComboBoxClickedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1110,12 +1110,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_ValidateCellDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ValidateCellDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1130,11 +1130,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_ValidateCellDelegate != null && _TELTANORDataGrid_SinkHelper.m_ValidateCellDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_ValidateCellDelegate != null && sinkHelper.m_ValidateCellDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1158,12 +1158,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_ValidateRowDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ValidateRowDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1178,11 +1178,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_ValidateRowDelegate != null && _TELTANORDataGrid_SinkHelper.m_ValidateRowDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_ValidateRowDelegate != null && sinkHelper.m_ValidateRowDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1206,12 +1206,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_ColumnWidthChangedDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_ColumnWidthChangedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1226,11 +1226,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_ColumnWidthChangedDelegate != null && _TELTANORDataGrid_SinkHelper.m_ColumnWidthChangedDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_ColumnWidthChangedDelegate != null && sinkHelper.m_ColumnWidthChangedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1254,12 +1254,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_EnterKeyPressedDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_EnterKeyPressedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1274,11 +1274,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_EnterKeyPressedDelegate != null && _TELTANORDataGrid_SinkHelper.m_EnterKeyPressedDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_EnterKeyPressedDelegate != null && sinkHelper.m_EnterKeyPressedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1302,12 +1302,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_AcctGotFocusDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AcctGotFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1322,11 +1322,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_AcctGotFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_AcctGotFocusDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_AcctGotFocusDelegate != null && sinkHelper.m_AcctGotFocusDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1350,12 +1350,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_AcctClassRequestLookUpDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_AcctClassRequestLookUpDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1370,11 +1370,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_AcctClassRequestLookUpDelegate != null && _TELTANORDataGrid_SinkHelper.m_AcctClassRequestLookUpDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_AcctClassRequestLookUpDelegate != null && sinkHelper.m_AcctClassRequestLookUpDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1398,12 +1398,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_UserEntryControlGotFocusDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_UserEntryControlGotFocusDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1418,11 +1418,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_UserEntryControlGotFocusDelegate != null && _TELTANORDataGrid_SinkHelper.m_UserEntryControlGotFocusDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_UserEntryControlGotFocusDelegate != null && sinkHelper.m_UserEntryControlGotFocusDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1446,12 +1446,12 @@ namespace TelreTra
 				{
 					Init();
 				}
-				__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = new __TELTANORDataGrid_SinkHelper();
+				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
 				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(_TELTANORDataGrid_SinkHelper, out pdwCookie);
-				_TELTANORDataGrid_SinkHelper.m_dwCookie = pdwCookie;
-				_TELTANORDataGrid_SinkHelper.m_CommandButtonPressedDelegate = handler;
-				m_aEventSinkHelpers.Add(_TELTANORDataGrid_SinkHelper);
+				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+				sinkHelper.m_dwCookie = pdwCookie;
+				sinkHelper.m_CommandButtonPressedDelegate = handler;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 		/// <summary>
@@ -1467,11 +1467,11 @@ namespace TelreTra
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
-						if (_TELTANORDataGrid_SinkHelper.m_CommandButtonPressedDelegate != null && _TELTANORDataGrid_SinkHelper.m_CommandButtonPressedDelegate.Equals(handler))
+						__TELTANORDataGrid_SinkHelper sinkHelper = (__TELTANORDataGrid_SinkHelper)m_aEventSinkHelpers[i];
+						if (sinkHelper.m_CommandButtonPressedDelegate != null && sinkHelper.m_CommandButtonPressedDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
 								Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1648,9 +1648,9 @@ namespace TelreTra
 			{
 				if (m_aEventSinkHelpers != null)
 				{
-					foreach (__TELTANORDataGrid_SinkHelper _TELTANORDataGrid_SinkHelper in m_aEventSinkHelpers)
+					foreach (__TELTANORDataGrid_SinkHelper sinkHelper in m_aEventSinkHelpers)
 					{
-						m_ConnectionPoint.Unadvise(_TELTANORDataGrid_SinkHelper.m_dwCookie);
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					}
 					Marshal.ReleaseComObject(m_ConnectionPoint);
 					m_ConnectionPoint = null;
