@@ -63,14 +63,12 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
 				// Advise registers the sink with the component and returns the cookie that
 				// Unadvise needs. If Advise throws, the handler is not stored, and the list and
 				// connection stay as they were.
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				// The cookie is kept on the sink itself, because the remove accessor finds it
 				// through the matched sink.
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				// Only this one delegate field is set on the sink. The remove accessors identify a
 				// sink by checking which field is non-null.
 				sinkHelper.m_DblClickDataRowDelegate = handler;
@@ -141,9 +139,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_NewRowAddedDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -193,9 +189,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_FetchColumnSetupDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -242,9 +236,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_FetchCellValueDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -292,9 +284,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_DirtyDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -341,9 +331,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_DisplayOnlyCellClickedDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -390,9 +378,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_DisplayOnlyRowClickedDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -438,9 +424,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ColumnOrRowChangeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -487,9 +471,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_MouseUpDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -535,9 +517,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_RightMouseUpDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -583,9 +563,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_MouseDownDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -631,9 +609,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_KeyDownDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -679,9 +655,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_KeyUpDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -727,9 +701,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_GridGotFocusDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -775,9 +747,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_GridLostFocusDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -823,9 +793,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ControlLostFocusDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -871,9 +839,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ControlGotFocusDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -919,9 +885,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_BeforeColumnSortDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -967,9 +931,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AfterColumnSortDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1015,9 +977,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_BeforeClearDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1063,9 +1023,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_TELTANORComboBoxClickedDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1111,9 +1069,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ValidateCellDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1159,9 +1115,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ValidateRowDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1207,9 +1161,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ColumnWidthChangedDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1255,9 +1207,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_EnterKeyPressedDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1303,9 +1253,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AcctGotFocusDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1351,9 +1299,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_AcctClassRequestLookUpDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1399,9 +1345,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_UserEntryControlGotFocusDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -1447,9 +1391,7 @@ namespace TelreTra
 					Init();
 				}
 				__TELTANORDataGrid_SinkHelper sinkHelper = new __TELTANORDataGrid_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_CommandButtonPressedDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
