@@ -2,7 +2,6 @@ namespace TelreTra
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using VBRUN;
 
     /// <summary>
     /// The interface _GridColumnSizePreserver.
